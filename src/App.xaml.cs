@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace BrinoNix
+{
+    public partial class App : Application
+    {
+    }
+}
