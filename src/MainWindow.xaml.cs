@@ -1,0 +1,10 @@
+namespace BrinoNix
+{
+    public partial class MainWindow : MaterialDesignTheme
+    {
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
+    }
+}
