@@ -38,8 +38,8 @@ namespace BrinoNix
             int i;
             double dblSByte = bytes;
             // Divides by 1024 until below 1024 or the last suffix is reached, e.g. 1536 gives "1.5
-            // KB" and 5 GB or more stays in TB.
-            for (i = 0; i < Suffix.Length && bytes >= 1024; i++, bytes /= 1024)
+            // KB" and 1024 TB or more stays in TB.
+            for (i = 0; i < Suffix.Length - 1 && bytes >= 1024; i++, bytes /= 1024)
             {
                 dblSByte = bytes / 1024.0;
             }
