@@ -25,8 +25,9 @@ namespace BrinoNix
         public void Initialize()
         {
             InitializeComponent();
-            // Every open reinitializes the control and places its grid into the main window's
-            // dialog host content.
+            // Every open reinitializes the control, takes its grid out of the control (an element
+            // has one logical parent) and places it into the main window's dialog host content.
+            this.Content = null;
             this.mainWindow.dialogContentControl.Content = this.MainGrid;
         }
 
