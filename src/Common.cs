@@ -2,7 +2,6 @@ using System.Windows;
 using System.Threading;
 using System;
 using System.Windows.Threading;
-using System.Windows.Threading;
 
 namespace BrinoNix
 {
